@@ -11,7 +11,7 @@ namespace ApplicationInterfaceProxy {
             case SecurityMode.Transport:
               binder = new TcpWithTransportSecurity();
               break;
-            case SecurityMode.TransportWithMessageCredential:
+            case SecurityMode.TransportWithMessageCredentials:
               binder = new TcpTransportWithMsgCredentialsSecurity();
               break;
             case SecurityMode.None:
@@ -27,7 +27,7 @@ namespace ApplicationInterfaceProxy {
         default:
           switch (securityMode) {
             case SecurityMode.Transport:
-            case SecurityMode.TransportWithMessageCredential:
+            case SecurityMode.TransportWithMessageCredentials:
             case SecurityMode.None:
               throw new ApplicationException("Only Message binding supported with WsDualHttpBinding");
             case SecurityMode.Message:

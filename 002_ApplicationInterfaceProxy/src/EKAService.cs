@@ -8,14 +8,6 @@ using ApplicationInterfaceMessages;
 
 namespace ApplicationInterfaceProxy
 {
-    public delegate void TestEventDelegate(int iUserData);
-    public delegate void KeyholderChangeDelegate(KeyholderChange oKeyholderChange);
-    public delegate void AccessDelegate(KeyholderAccess oKeyholderAccess);
-    public delegate void ShutdownDelegate();
-    public delegate void AlarmEventDelegate(AlarmStateChange oAlarmStateChange);
-    public delegate void ServiceErrorDelegate(PACFaultData faultData);
-    public delegate void ConnectionDroppedDelegate();
-
     public class EKAServiceProxy
     {
         // Class for implementing an EntryPoint Access Interface communication client

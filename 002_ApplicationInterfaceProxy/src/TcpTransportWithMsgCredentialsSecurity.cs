@@ -18,7 +18,7 @@ namespace ApplicationInterfaceProxy {
       tcpBinding.ReaderQuotas.MaxBytesPerRead = 2 * 1024 * 1024;
       tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0);  // Note: set to match server's this delta is to cover some deltas that seem to persist
 
-      tcpBinding.Security.Mode = SecurityMode.TransportWithMessageCredential;
+      tcpBinding.Security.Mode = System.ServiceModel.SecurityMode.TransportWithMessageCredential;
       tcpBinding.Security.Transport.ProtectionLevel = ProtectionLevel.EncryptAndSign;
       tcpBinding.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/transportWMsgCredSec"),

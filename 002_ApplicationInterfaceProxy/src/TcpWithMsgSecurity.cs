@@ -14,7 +14,7 @@ namespace ApplicationInterfaceProxy {
 
       NetTcpBinding tcpBinding = new NetTcpBinding();
 
-      tcpBinding.Security.Mode = SecurityMode.Message;
+      tcpBinding.Security.Mode = System.ServiceModel.SecurityMode.Message;
       tcpBinding.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
       tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0); // Note: set to match server's this delta is to cover some deltas that seem to persist
 

@@ -11,7 +11,7 @@ namespace ApplicationInterfaceProxy {
       DuplexChannelFactory<IApplicationInterface> duplexChannelFactory;
 
       NetTcpBinding tcpBinding = new NetTcpBinding();
-      tcpBinding.Security.Mode = SecurityMode.None;
+      tcpBinding.Security.Mode = System.ServiceModel.SecurityMode.None;
       tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0); // Note: set to match server's this delta is to cover some deltas that seem to persist
 
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/nosec"), new AddressHeader[] {});

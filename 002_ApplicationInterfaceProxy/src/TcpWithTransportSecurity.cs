@@ -19,7 +19,7 @@ namespace ApplicationInterfaceProxy {
       tcpBinding.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
       tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0);  // Note: set to match server's this delta is to cover some deltas that seem to persist
 
-      tcpBinding.Security.Mode = SecurityMode.Transport;
+      tcpBinding.Security.Mode = System.ServiceModel.SecurityMode.Transport;
       tcpBinding.Security.Transport.ProtectionLevel = ProtectionLevel.EncryptAndSign;
       tcpBinding.Security.Transport.ClientCredentialType = TcpClientCredentialType.None;
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/transportSec"),

@@ -5,6 +5,8 @@ using System.Threading;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using System.Globalization;
+using System.Configuration;
+using System.Collections.Specialized;
 using ApplicationInterfaceProxy;
 using ApplicationInterfaceMessages;
 
@@ -23,7 +25,7 @@ namespace PacProxy
         static string SECURENETIP = null;
         static string SECURENETPORT = null;
         static string PACPROXYVERSION = null;
-        static string CLIENTIP = "192.168.0.201";
+        static string CLIENTIP = ConfigurationManager.AppSettings["ClientIP"] ?? "192.168.0.201";
         static int CLIENTPORT = 5152;
         static bool SUPERLOG = false;
 
@@ -116,9 +118,16 @@ namespace PacProxy
         /// <param name="protLevel">MessageProtectionLevel object</param>
         private void GetBindingConfig(ref AIMBinding binding, ref SecurityMode secMode, ref MessageProtectionLevel protLevel)
         {
-            binding = AIMBinding.wsHttpBinding;
+            binding = AIMBinding.WSDualHttpBinding;
             secMode = SecurityMode.Message;
-            protLevel = MessageProtectionLevel.EncryptAndSign;
+            protLevel = MessageProtectionLevel.EncryptNSign;
+            NameValueCollection settings = ConfigurationManager.AppSettings;
+            if (settings["Binding"] != null)
+                binding = (AIMBinding)Enum.Parse(typeof(AIMBinding), settings["Binding"]);
+            if (settings["SecurityMode"] != null)
+                secMode = (SecurityMode)Enum.Parse(typeof(SecurityMode), settings["SecurityMode"]);
+            if (settings["ProtectionLevel"] != null)
+                protLevel = (MessageProtectionLevel)Enum.Parse(typeof(MessageProtectionLevel), settings["ProtectionLevel"]);
         }
 
         /// <summary>

@@ -3,11 +3,9 @@ namespace PACMESSAGEENUMSLib {
     
     
     /// <summary>
-    /// TypeIdentifier marks this as an embedded COM interop type. The runtime matches it to the
-    /// type library's enum by this GUID and name, so neither may change while the library keeps
-    /// them.
+    /// The message numbers of the access control server, as the proxy library's own type; the
+    /// server sends them as PACFaultData.ErrorNumber.
     /// </summary>
-    [TypeIdentifier("158F631A-E564-41C3-BA2B-E70A06F6D663", "PACMESSAGEENUMSLib.ePACMessageEnums")]
     public enum ePACMessageEnums {
         
         /// <summary>
