@@ -12,7 +12,8 @@ namespace ApplicationInterfaceProxy {
 
       NetTcpBinding tcpBinding = new NetTcpBinding();
       tcpBinding.Security.Mode = System.ServiceModel.SecurityMode.None;
-      tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0); // Note: set to match server's this delta is to cover some deltas that seem to persist
+      if (tcpBinding.ReliableSession != null)
+        tcpBinding.ReliableSession.InactivityTimeout = new TimeSpan(12, 0, 0); // Note: set to match server's this delta is to cover some deltas that seem to persist
 
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/nosec"), new AddressHeader[] {});
 
