@@ -86,6 +86,7 @@ namespace PacProxy
                 ekaProxy.OnShutdown += new ShutdownDelegate(ekaProxy_OnShutdown);
                 ekaProxy.OnServiceError += new ServiceErrorDelegate(ekaProxy_OnServiceError);
                 ekaProxy.OnConnectionDropped += new ConnectionDroppedDelegate(ekaProxy_OnConnectionDropped);
+                ekaProxy.OnAlarm += new AlarmEventDelegate(ekaProxy_OnAlarm);
 
 
                 return true;
@@ -544,10 +545,10 @@ namespace PacProxy
                         return fastJSON.JSON.Instance.ToJSON(ekaProxy.AcknowledgeAlarms(AcknowledgeAlarmsRequest));
 
                     case "GetAlarmPointActiveAlarms":
-                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetAlarmPointActiveAlarms(0));
+                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetAlarmPointActiveAlarms(int.Parse(Post.data["iAlarmPointID"])));
 
                     case "GetAlarmConditionMessage":
-                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetAlarmConditionMessage(0));
+                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetAlarmConditionMessage(int.Parse(Post.data["iAlarmConditionType"])));
                     case "GetAlarmConditions":
                         return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetAlarmConditions());
                     case "CreateAccessEventSubscription":
@@ -561,7 +562,7 @@ namespace PacProxy
 
                         return fastJSON.JSON.Instance.ToJSON(ekaProxy.CreateAlarmEventSubscription((AlarmEventSubscriptionRequest)fastJSON.JSON.Instance.ToObject(Post.data["request"], typeof(AlarmEventSubscriptionRequest))));
                     case "CancelEventSubscription":
-                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.GetHolidayProfiles(int.Parse(Post.data["iSubscriptionID"])));
+                        return fastJSON.JSON.Instance.ToJSON(ekaProxy.CancelEventSubscription(int.Parse(Post.data["iSubscriptionID"])));
                     case "GetAccessEvents":
 
                         AccessEventsRequest AER = new AccessEventsRequest();
