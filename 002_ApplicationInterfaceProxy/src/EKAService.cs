@@ -843,7 +843,7 @@ namespace ApplicationInterfaceProxy
         internal void FireShutdownEvent()
         {
             if (m_Proxy != null)
-                ((ICommunicationObject)m_Proxy).Close();
+                CloseChannel();
             if (m_HeartBeatTimer != null)
             {
                 m_HeartBeatTimer.Dispose();
@@ -930,7 +930,7 @@ namespace ApplicationInterfaceProxy
             if (m_Proxy != null)
             {
                 if (!m_proxyWrapper.ConnectionFaulted)
-                    ((ICommunicationObject)m_Proxy).Close();
+                    CloseChannel();
                 else
                     ((ICommunicationObject)m_Proxy).Abort();
 
@@ -940,6 +940,23 @@ namespace ApplicationInterfaceProxy
             }
             // Setting the level to 0 marks the proxy as not connected for CheckProtocolLevel.
             m_iServerProtocolLevel = 0;
+        }
+
+        /// <summary>
+        /// Mono's duplex client channel ends its session on Close but never finishes, throwing
+        /// TimeoutException when the timeout has passed, so the channel is aborted then; so it is
+        /// when the server has already gone.
+        /// </summary>
+        private void CloseChannel()
+        {
+            try
+            {
+                ((ICommunicationObject)m_Proxy).Close(TimeSpan.FromSeconds(3));
+            }
+            catch (Exception e) when (e is TimeoutException || e is CommunicationException)
+            {
+                ((ICommunicationObject)m_Proxy).Abort();
+            }
         }
 
         // Get server EKA version
