@@ -97,9 +97,10 @@ namespace AccessControlServer
         /// <summary>Takes a record's lock for this session when asked, refusing one another session holds.</summary>
         void TakeLock(string key, bool bLock, ePACMessageEnums clash, int id)
         {
+            if (!bLock)
+                return;
             CheckLock(key, clash, id);
-            if (bLock)
-                Locks[key] = this;
+            Locks[key] = this;
         }
 
         void CheckLock(string key, ePACMessageEnums clash, int id)
