@@ -41,6 +41,29 @@ namespace PacProxy.Tests
         }
 
         [Fact]
+        public void ASignalledFaultRaisesOnServiceErrorAndMarksTheConnectionFaulted()
+        {
+            using (var standIn = new StandIn())
+            using (var pacProxy = new PacProxyProgram())
+            {
+                var proxy = StandIn.Connect();
+                ApplicationInterfaceMessages.PACFaultData received = null;
+                var signalled = new ManualResetEvent(false);
+                proxy.OnServiceError += faultData => { received = faultData; signalled.Set(); };
+                standIn.Server.Send("fault 3601 7|Front door");
+                Assert.True(signalled.WaitOne(10000));
+                Assert.Equal(3601, received.ErrorNumber);
+                Assert.Equal("7|Front door", received.Parameters);
+                Assert.True(proxy.ConnectionFaulted);
+                for (int i = 0; i < 100 && !pacProxy.EventLogText().Contains("Error Number: 0xE11"); i++)
+                    Thread.Sleep(100);
+                Assert.Contains("Parameters:7|Front door", pacProxy.EventLogText());
+                Assert.Equal("ERROR: Wrong or missing.", pacProxy.Post("GetOrgUnits"));
+                proxy.Disconnect();
+            }
+        }
+
+        [Fact]
         public void AStoppedServerRaisesOnConnectionDropped()
         {
             using (var standIn = new StandIn())
