@@ -277,9 +277,14 @@ namespace AccessControlServer
 
         // Live status
 
+        static AreaState Area(int iOrgUnitID, int iAreaID)
+        {
+            return Find(ForOrgUnit(TheSite.Areas, l => l.iOrgUnitID, iOrgUnitID).aAreaStates, a => a.iAreaID == iAreaID, ePACMessageEnums.evErrNoSuchArea, iAreaID);
+        }
+
         public AreaState GetAreaStatus(int iOrgUnitID, int iAreaID)
         {
-            return Run(() => Find(ForOrgUnit(TheSite.Areas, l => l.iOrgUnitID, iOrgUnitID).aAreaStates, a => a.iAreaID == iAreaID, ePACMessageEnums.evErrNoSuchArea, iAreaID));
+            return Run(() => Area(iOrgUnitID, iAreaID));
         }
 
         public AreaStateList GetAllAreaStatuses(int iOrgUnitID)
@@ -306,7 +311,7 @@ namespace AccessControlServer
         {
             return Run(() =>
             {
-                GetAreaStatus(iOrgUnitID, iAreaID);
+                Area(iOrgUnitID, iAreaID);
                 return new DoorStateList { iOrgUnitID = iOrgUnitID, aDoorStates = Doors(iOrgUnitID).Where(d => d.iAreaID == iAreaID).Select(State).ToArray() };
             });
         }
@@ -688,9 +693,15 @@ namespace AccessControlServer
             return Run(() =>
             {
                 if (TheSite.WeeklyTimeProfiles.Any(p => p.iTimeProfileID == iTimeProfileID))
-                    TheSite.WeeklyTimeProfiles = TheSite.WeeklyTimeProfiles.Where(p => p != TimeProfile(TheSite.WeeklyTimeProfiles, w => w.iTimeProfileID, iTimeProfileID, true)).ToArray();
+                {
+                    var weekly = TimeProfile(TheSite.WeeklyTimeProfiles, p => p.iTimeProfileID, iTimeProfileID, true);
+                    TheSite.WeeklyTimeProfiles = TheSite.WeeklyTimeProfiles.Where(p => p != weekly).ToArray();
+                }
                 else
-                    TheSite.DailyTimeProfiles = TheSite.DailyTimeProfiles.Where(p => p != TimeProfile(TheSite.DailyTimeProfiles, d => d.iTimeProfileID, iTimeProfileID, true)).ToArray();
+                {
+                    var daily = TimeProfile(TheSite.DailyTimeProfiles, p => p.iTimeProfileID, iTimeProfileID, true);
+                    TheSite.DailyTimeProfiles = TheSite.DailyTimeProfiles.Where(p => p != daily).ToArray();
+                }
                 return 0;
             });
         }
