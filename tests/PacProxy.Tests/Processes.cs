@@ -127,6 +127,14 @@ namespace PacProxy.Tests
             return text;
         }
 
+        /// <summary>Waits until the event log holds the text; entries from callbacks are written after them.</summary>
+        public void WaitForLog(string text)
+        {
+            for (int i = 0; i < 100 && !EventLogText().Contains(text); i++)
+                Thread.Sleep(100);
+            Assert.Contains(text, EventLogText());
+        }
+
         public void Dispose()
         {
             Program.Dispose();

@@ -33,9 +33,7 @@ namespace PacProxy.Tests
                 proxy.OnShutdown += () => shutdown.Set();
                 standIn.Server.Send("shutdown");
                 Assert.True(shutdown.WaitOne(20000));
-                for (int i = 0; i < 100 && !pacProxy.EventLogText().Contains("PacProxy shutdown"); i++)
-                    Thread.Sleep(100);
-                Assert.Contains("PacProxy shutdown", pacProxy.EventLogText());
+                pacProxy.WaitForLog("PacProxy shutdown");
                 Assert.Equal("ERROR: Wrong or missing.", pacProxy.Post("GetOrgUnits"));
             }
         }
@@ -55,8 +53,7 @@ namespace PacProxy.Tests
                 Assert.Equal(3601, received.ErrorNumber);
                 Assert.Equal("7|Front door", received.Parameters);
                 Assert.True(proxy.ConnectionFaulted);
-                for (int i = 0; i < 100 && !pacProxy.EventLogText().Contains("Error Number: 0xE11"); i++)
-                    Thread.Sleep(100);
+                pacProxy.WaitForLog("Error Number: 0xE11");
                 Assert.Contains("Parameters:7|Front door", pacProxy.EventLogText());
                 Assert.Equal("ERROR: Wrong or missing.", pacProxy.Post("GetOrgUnits"));
                 proxy.Disconnect();
