@@ -62,6 +62,7 @@ namespace PacProxy
             AIMBinding eBinding = default(AIMBinding);
             SecurityMode eSecurityMode = default(SecurityMode);
             MessageProtectionLevel eProtectionlevel = default(MessageProtectionLevel);
+            bool bAuthorized = File.Exists(AUTHFILE);
            
             try
             {
@@ -81,6 +82,7 @@ namespace PacProxy
                     catch (Exception e)
                     {
                         EventLog.WriteEntry("PacProxyService", "Authorization failed! " + e.ToString(),EventLogEntryType.Error);
+                        bAuthorized = false;
                     }
                 }
                 ekaProxy.OnShutdown += new ShutdownDelegate(ekaProxy_OnShutdown);
@@ -89,12 +91,12 @@ namespace PacProxy
                 ekaProxy.OnAlarm += new AlarmEventDelegate(ekaProxy_OnAlarm);
 
 
-                return true;
+                return bAuthorized;
             }
             catch (Exception e)
             {
-                EventLog.WriteEntry("PacProxyService", "Unknown Error:" +e.InnerException, EventLogEntryType.Error);
-                return true;
+                EventLog.WriteEntry("PacProxyService", "Unknown Error:" +e, EventLogEntryType.Error);
+                return false;
             }
         }
 
@@ -159,7 +161,7 @@ namespace PacProxy
 
                 sMessage = sMessage + "\nInnerException:" + apptEx.InnerException;
                 sMessage = sMessage + "\nReason:" + apptEx.Reason;
-                if (ekaProxy.ConnectionFaulted)
+                if (ekaProxy != null && ekaProxy.ConnectionFaulted)
                 {
                     sMessage = sMessage + "\nService Faulted: Yes";
                     Console.WriteLine("Exception caught, Service IS faulted...");
@@ -195,7 +197,8 @@ namespace PacProxy
                 Console.WriteLine(sMessage);
             }
             Disconnect();
-            ekaProxy.Disconnect();
+            if (ekaProxy != null)
+                ekaProxy.Disconnect();
             Environment.Exit(0);
             
         }
@@ -257,6 +260,7 @@ namespace PacProxy
             String res = null;
             bToken = Encoding.ASCII.GetBytes(DateTime.Now.ToString("dd'/'MM'/'yyyy", CultureInfo.InvariantCulture) + SALT);
             byte[] hash = sha.ComputeHash(bToken);
+            sha.Dispose();
 
             foreach (var element in hash)
             {
@@ -278,7 +282,7 @@ namespace PacProxy
         {
             try
             {
-                if (Post.data["token"].Contains(getToken()))
+                if (Post.data["token"] == getToken())
                 {
                     if (SUPERLOG)
                         EventLog.WriteEntry("PacProxyService", "Request: " + Post.data, EventLogEntryType.Information);
@@ -291,8 +295,9 @@ namespace PacProxy
                     return "ERROR: Invalid token";
                 }
             }
-            catch
+            catch (Exception e)
             {
+                EventLog.WriteEntry("PacProxyService", "Request failed: " + e, EventLogEntryType.Error);
                 return "ERROR: Wrong or missing.";
             }
         }

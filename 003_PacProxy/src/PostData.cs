@@ -35,7 +35,7 @@ namespace PacProxy
                 
                     try
                     {
-                        data.Add(atPos[0],  atPos[1]);
+                        data.Add(WebUtility.UrlDecode(atPos[0]), WebUtility.UrlDecode(atPos[1]));
                     }
                     catch
                     {

@@ -111,7 +111,7 @@ namespace PacProxy.Tests
             Program = new Started(Paths.Exe("003_PacProxy", "PacProxy.exe"), workingDirectory ?? Paths.Root, "listening", EventLog);
         }
 
-        /// <summary>Posts token=…&amp;action=… and the fields, unencoded as PacMan reads them.</summary>
+        /// <summary>Posts token=…&amp;action=… and the fields as they are given.</summary>
         public string Post(string action, string fields = "", string token = null)
         {
             using (var client = new WebClient())

@@ -19,7 +19,7 @@ namespace PacProxy.Tests
         }
 
         const string Keyholder = "iOrgUnitID=1&iKeyholderCategoryID=1&strLastName=Jones&strFirstName=Cara&strHomeTelephone=&strInitials=CJ"
-            + "&strMobileTelephone=&strEmployeeNumber=E7&strTitle=Dr&strWorkTelephone=&strEmail=&dtDateOfBirth=3,4,1990&dtStartDateTime="
+            + "&strMobileTelephone=&strEmployeeNumber=E7&strTitle=Dr&strWorkTelephone=%2B44+20+7946+0000&strEmail=&dtDateOfBirth=3,4,1990&dtStartDateTime="
             + "&dtEndDateTime=31,12,2027&aAccessGroups=1,2&keycode1=1000009&keycode2=1";
 
         static void Refused(ePACMessageEnums error, Action call)
@@ -35,6 +35,7 @@ namespace PacProxy.Tests
             Assert.Contains("\"strLastName\":\"Jones\",\"strFirstName\":\"Cara\"", details);
             Assert.Contains("\"dtEndDateTime\":\"2027-12-31T00:00:00", details);
             Assert.Contains("\"aAccessGroups\":[1,2]", details);
+            Assert.Contains("\"strWorkTelephone\":\"+44 20 7946 0000\"", details);
             Assert.Equal("{\"aiKeyholderIDs\":[1,2]}", m_PacProxy.Post("FindKeyholder", "iKeyholderCategoryID=0&iOrgUnitID=1&strFirstName=&strKeycode=&strLastName=smi*"));
             Assert.Equal("{\"aiKeyholderIDs\":[3]}", m_PacProxy.Post("FindKeyholder", "iKeyholderCategoryID=1&iOrgUnitID=1&strFirstName=&strKeycode=1000009&strLastName="));
 

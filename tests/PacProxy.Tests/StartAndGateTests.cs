@@ -29,6 +29,7 @@ namespace PacProxy.Tests
                 Assert.Equal("ERROR: Wrong or missing.", pacProxy.Post("GetOrgUnits"));
                 Assert.Contains("Authorization failed!", pacProxy.EventLogText());
             }
+            Assert.False(new PacMan(Paths.AuthFile, "localhost", "no port", "1.0.0.0", false).Connect());
         }
 
         [Fact]
@@ -37,6 +38,7 @@ namespace PacProxy.Tests
             using (var pacProxy = new PacProxyProgram())
             {
                 Assert.Equal("ERROR: Invalid token", pacProxy.Post("GetOrgUnits", "", "0123"));
+                Assert.Equal("ERROR: Invalid token", pacProxy.Post("GetPacProxyVersion", "", "x" + pacProxy.Token));
                 Assert.Contains("Connection authentication failed", pacProxy.EventLogText());
                 Assert.Equal("ERROR: Wrong or missing.", pacProxy.Post("GetAreas"));
                 Assert.Equal("ERROR: Unknown action", pacProxy.Post("OpenAllDoors"));
