@@ -2,6 +2,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Net;
+using System.Net.Sockets;
 using ApplicationInterfaceMessages;
 using System.Security.Cryptography.X509Certificates;
 
@@ -22,7 +23,8 @@ namespace ApplicationInterfaceProxy {
       if (ipAddress.Length == 0) {
         String hostName = Dns.GetHostName();
         IPAddress[] addresses = Dns.GetHostAddresses(hostName);
-        ipAddress = addresses[0].ToString();
+        // An IPv6 address is bracketed, so that the port and the URI below can follow it
+        ipAddress = addresses[0].AddressFamily == AddressFamily.InterNetworkV6 ? "[" + addresses[0] + "]" : addresses[0].ToString();
       }
 
       // Determine what port to use - this allows us to have more than one AIM client on the appplication host.
@@ -37,7 +39,7 @@ namespace ApplicationInterfaceProxy {
 
       // Create the channel address
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("http://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/dual"),
-                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(StoreName.Root, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
+                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
                                                               new AddressHeader[] { });
 
       // Create the channel factory and initialize certificates

@@ -184,8 +184,9 @@ namespace ApplicationInterfaceProxy
             }
             catch (CommunicationException)
             {
-                // Ignore exception so that the server can connect to the client
+                // The channel is dropped and the caller is given the failure itself
                 m_Proxy = null;
+                throw;
             }
 
             // Subscribe to faults/exceptions in the service
@@ -217,10 +218,10 @@ namespace ApplicationInterfaceProxy
         void EKAServiceProxy_Faulted(object sender, EventArgs e)
         {
             m_proxyWrapper.ConnectionFaulted = true;
-            if (m_HeartBeatTimer != null)
+            Timer heartBeatTimer = Interlocked.Exchange(ref m_HeartBeatTimer, null);
+            if (heartBeatTimer != null)
             {
-                m_HeartBeatTimer.Dispose();
-                m_HeartBeatTimer = null;
+                heartBeatTimer.Dispose();
                 // Drop connection
                 FireConnectionDropped();
             }
@@ -232,10 +233,10 @@ namespace ApplicationInterfaceProxy
         /// </summary>
         void EKAServiceProxy_Closing(object sender, EventArgs e)
         {
-            if (m_HeartBeatTimer != null)
+            Timer heartBeatTimer = Interlocked.Exchange(ref m_HeartBeatTimer, null);
+            if (heartBeatTimer != null)
             {
-                m_HeartBeatTimer.Dispose();
-                m_HeartBeatTimer = null;
+                heartBeatTimer.Dispose();
             }
         }
 
@@ -844,10 +845,10 @@ namespace ApplicationInterfaceProxy
         {
             if (m_Proxy != null)
                 CloseChannel();
-            if (m_HeartBeatTimer != null)
+            Timer heartBeatTimer = Interlocked.Exchange(ref m_HeartBeatTimer, null);
+            if (heartBeatTimer != null)
             {
-                m_HeartBeatTimer.Dispose();
-                m_HeartBeatTimer = null;
+                heartBeatTimer.Dispose();
             }
             if (OnShutdown != null)
                 OnShutdown();
@@ -922,10 +923,10 @@ namespace ApplicationInterfaceProxy
             {
                 // Don't care if cannot connect to disconnect
             }
-            if (m_HeartBeatTimer != null)
+            Timer heartBeatTimer = Interlocked.Exchange(ref m_HeartBeatTimer, null);
+            if (heartBeatTimer != null)
             {
-                m_HeartBeatTimer.Dispose();
-                m_HeartBeatTimer = null;
+                heartBeatTimer.Dispose();
             }
             if (m_Proxy != null)
             {
@@ -1017,11 +1018,15 @@ namespace ApplicationInterfaceProxy
                 if ((DateTime.UtcNow.Subtract(m_dtHeartBeatReceived) > new TimeSpan(0, ServiceHeartBeatTimeoutMins, 0)))
                 {
                     // too much time since last heartbeat
-                    m_HeartBeatTimer.Dispose();
-                    // The timer is cleared before the event fires, so the Faulted and Closing
-                    // handlers find no timer and do not fire the event a second time.
-                    m_HeartBeatTimer = null;
-                    FireConnectionDropped();
+                    Timer heartBeatTimer = Interlocked.Exchange(ref m_HeartBeatTimer, null);
+                    // The timer is taken and cleared in one step before the event fires, so the
+                    // Faulted and Closing handlers find no timer and do not fire the event a second
+                    // time; when Disconnect or a handler has taken it first, nothing is fired.
+                    if (heartBeatTimer != null)
+                    {
+                        heartBeatTimer.Dispose();
+                        FireConnectionDropped();
+                    }
                 }
             }
         }

@@ -1,3 +1,5 @@
+using System;
+using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.PeerResolvers;
@@ -52,6 +54,20 @@ namespace ApplicationInterfaceProxy
 		/// </summary>
 		public string CertificateStore = "AddressBook";
 		public string CertificateKeyIdentifier = "DD0fBZmPMzkqQuutsCJPNscW/lQ=";
+
+		/// <summary>
+		/// The store named by CertificateStore, among the machine's stores or the current user's
+		/// as UseMachineStore says; the secure binders look the server certificate up there.
+		/// </summary>
+		public StoreName CertificateStoreName
+		{
+			get { return (StoreName)Enum.Parse(typeof(StoreName), CertificateStore); }
+		}
+
+		public StoreLocation CertificateStoreLocation
+		{
+			get { return UseMachineStore ? StoreLocation.LocalMachine : StoreLocation.CurrentUser; }
+		}
 
 		public int ServerTCPPort = 5150;
 

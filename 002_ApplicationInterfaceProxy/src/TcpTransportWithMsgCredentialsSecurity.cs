@@ -22,7 +22,7 @@ namespace ApplicationInterfaceProxy {
       tcpBinding.Security.Transport.ProtectionLevel = ProtectionLevel.EncryptAndSign;
       tcpBinding.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/transportWMsgCredSec"),
-                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(StoreName.Root, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
+                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
                                                               new AddressHeader[] { });
 
       // Create the channel factory and initialize certificates
@@ -37,7 +37,7 @@ namespace ApplicationInterfaceProxy {
       } else {
         duplexChannelFactory.Credentials.ServiceCertificate.Authentication.CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.None;
       }
-      duplexChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = CertificateUtil.GetCertificateByKeyValue(StoreName.Root, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier));
+      duplexChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier));
 
       return (duplexChannelFactory);
     }

@@ -32,7 +32,7 @@ namespace ApplicationInterfaceProxy {
       tcpBinding.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
 
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/msgSec"), 
-                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(StoreName.Root, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
+                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
                                                               new AddressHeader[] { });
 
       // Create the channel factory and initialize certificates

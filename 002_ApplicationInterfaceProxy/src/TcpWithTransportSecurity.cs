@@ -23,7 +23,7 @@ namespace ApplicationInterfaceProxy {
       tcpBinding.Security.Transport.ProtectionLevel = ProtectionLevel.EncryptAndSign;
       tcpBinding.Security.Transport.ClientCredentialType = TcpClientCredentialType.None;
       EndpointAddress endPointAddress = new EndpointAddress(new Uri("net.tcp://" + connectionConfiguration.ServiceHostName + ":" + connectionConfiguration.ServerTCPPort.ToString() + "/ApplicationInterface/transportSec"),
-                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(StoreName.Root, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
+                                                              EndpointIdentity.CreateX509CertificateIdentity(CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier))), // Need this for X509 server validation
                                                               new AddressHeader[] {});
 
       // Create the channel factory and initialize certificates
@@ -35,7 +35,7 @@ namespace ApplicationInterfaceProxy {
       } else {
         duplexChannelFactory.Credentials.ServiceCertificate.Authentication.CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.None;
       }
-      duplexChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = CertificateUtil.GetCertificateByKeyValue(StoreName.AddressBook, StoreLocation.CurrentUser, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier));
+      duplexChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = CertificateUtil.GetCertificateByKeyValue(connectionConfiguration.CertificateStoreName, connectionConfiguration.CertificateStoreLocation, Convert.FromBase64String(connectionConfiguration.CertificateKeyIdentifier));
 
       return (duplexChannelFactory);
     }

@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
+using System.Threading;
 using ApplicationInterfaceMessages;
 using ApplicationInterfaceProxy;
 using PACMESSAGEENUMSLib;
@@ -62,6 +65,19 @@ namespace PacProxy.Tests
                 AIMBinding.NetTcpBinding, SecurityMode.None, MessageProtectionLevel.None);
             Assert.ThrowsAny<Exception>(() => proxy.ConnectToEKA(Paths.AuthFile));
             Assert.True(proxy.ConnectionFaulted);
+
+            // A port that closes the connection at once: the channel's own failure reaches the caller.
+            var listener = new TcpListener(IPAddress.Loopback, 5159);
+            listener.Start();
+            new Thread(() => { try { listener.AcceptTcpClient().Close(); } catch (SocketException) { } }).Start();
+            try
+            {
+                Assert.ThrowsAny<CommunicationException>(() => proxy.ConnectToEKA(Paths.AuthFile));
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         [Fact]
