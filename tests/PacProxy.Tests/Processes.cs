@@ -108,7 +108,7 @@ namespace PacProxy.Tests
 
         public PacProxyProgram(string workingDirectory = null)
         {
-            Program = new Started(Paths.Exe("003_PacProxy", "PacProxy.exe"), workingDirectory ?? Paths.Root, "listening", EventLog);
+            Program = new Started(Paths.Exe("PacProxy", "PacProxy.exe"), workingDirectory ?? Paths.Root, "listening", EventLog);
         }
 
         /// <summary>Posts token=…&amp;action=… and the fields as they are given.</summary>
