@@ -46,8 +46,6 @@ namespace ApplicationInterfaceProxy
 
 		public void AlarmEvent( AlarmStateChange oAlarmStateChange )
 		{
-			SynchronizationContext theContext = SynchronizationContext.Current;
-			
 			if ( m_theProxy != null )
 				m_theProxy.FireAlarmEvent( oAlarmStateChange );
 		}

@@ -212,12 +212,6 @@ namespace PacProxy
         /// <param name="faultData">PACFaultData object</param>
         private void ekaProxy_OnServiceError(ApplicationInterfaceMessages.PACFaultData faultData)
         {
-            string[] arrParams;
-            if (faultData.Parameters != null)
-                arrParams = (faultData.Parameters.Split('|'));
-            else
-                arrParams = new string[]{""};
-
             string sErrorDetails = "Source: " + faultData.Source;
             sErrorDetails = sErrorDetails + "\nError Number: 0x" + faultData.ErrorNumber.ToString("X");
             sErrorDetails = sErrorDetails + "\nParameters:" + faultData.Parameters;
@@ -420,18 +414,15 @@ namespace PacProxy
                         ModifyKeyholder.aAccessGroups = Array.ConvertAll<string, int>(aAccessGroups_, int.Parse);
                         }
 
-                        String aKeyCodes = Convert.ToString(Post.data["keycode1"]);
-                        if (aKeyCodes != "")
+                        String strKeycode = Convert.ToString(Post.data["keycode1"]);
+                        if (strKeycode != "")
                         {
 
-                        int aKeyCodes2 = Convert.ToInt32(Post.data["keycode2"]);
                         KeyCode KeyCode = new KeyCode();
-                        KeyCode.iTokenFormatID = aKeyCodes2;
-                        KeyCode.strKeycode = aKeyCodes;
+                        KeyCode.iTokenFormatID = Convert.ToInt32(Post.data["keycode2"]);
+                        KeyCode.strKeycode = strKeycode;
 
-                        KeyCode[] c= new KeyCode[2];
-                        c = new KeyCode[] { KeyCode };
-                        ModifyKeyholder.arrKeyCodes = c;
+                        ModifyKeyholder.arrKeyCodes = new KeyCode[] { KeyCode };
                         }
 
                         return fastJSON.JSON.Instance.ToJSON(ekaProxy.ModifyKeyholder(ModifyKeyholder));
@@ -597,8 +588,7 @@ namespace PacProxy
                     case "DoDoorAction":
 
                         DoorActionRequest DoDoorActionRequest = new DoorActionRequest();
-                        DoorAction doorActionRequest = (DoorAction)Convert.ToInt32(Post.data["DoorAction"]);
-                        DoDoorActionRequest.eDoorAction = doorActionRequest;
+                        DoDoorActionRequest.eDoorAction = (DoorAction)Convert.ToInt32(Post.data["DoorAction"]);
                         DoDoorActionRequest.iDoorID = Convert.ToInt32(Post.data["iDoorID"]);
                         DoDoorActionRequest.iUnlockTimeMins = Convert.ToInt32(Post.data["iUnlockTimeMins"]);
 
@@ -608,8 +598,7 @@ namespace PacProxy
 
 
                         AreaActionRequest DoAreaActionRequest = new AreaActionRequest();
-                        AreaAction areaActionRequest = (AreaAction)Convert.ToInt32(Post.data["AreaAction"]);
-                        DoAreaActionRequest.eAreaAction = areaActionRequest;
+                        DoAreaActionRequest.eAreaAction = (AreaAction)Convert.ToInt32(Post.data["AreaAction"]);
                         DoAreaActionRequest.iAreaID = Convert.ToInt32(Post.data["iAreaID"]);
                         DoAreaActionRequest.iUnlockTimeMins = Convert.ToInt32(Post.data["iUnlockTimeMins"]);
 

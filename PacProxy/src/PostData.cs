@@ -30,12 +30,12 @@ namespace PacProxy
             String[] sQuery = text.Split('&');
             foreach(string x in sQuery)
             {
-                string[] atPos = x.Split('=');
+                string[] keyValue = x.Split('=');
              
                 
                     try
                     {
-                        data.Add(WebUtility.UrlDecode(atPos[0]), WebUtility.UrlDecode(atPos[1]));
+                        data.Add(WebUtility.UrlDecode(keyValue[0]), WebUtility.UrlDecode(keyValue[1]));
                     }
                     catch
                     {
