@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Jobs 8, 10 and 11: alarms, subscriptions with their callbacks, and the access event log.</summary>
+    /// <summary>Alarms, subscriptions with their callbacks, and the access event log.</summary>
     public class EventsTests : IClassFixture<StandIn>, IDisposable
     {
         readonly StandIn m_StandIn;

@@ -13,7 +13,7 @@ using SecurityMode = ApplicationInterfaceProxy.SecurityMode;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Jobs 13 to 15, in the library alone.</summary>
+    /// <summary>Connecting, fault translation and certificates, in the library alone.</summary>
     public class LibraryTests
     {
         [Fact]

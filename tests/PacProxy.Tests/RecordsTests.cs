@@ -6,7 +6,7 @@ using Xunit;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Jobs 5, 6 and 7: records changed through PacProxy, and locks held by its session.</summary>
+    /// <summary>Records changed through PacProxy, and locks held by its session.</summary>
     public class RecordsTests : IClassFixture<StandIn>, IDisposable
     {
         readonly PacProxyProgram m_PacProxy = new PacProxyProgram();

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Job 12: each test ends a session or the server, so each starts its own stand-in.</summary>
+    /// <summary>Session end: each test ends a session or the server, so each starts its own stand-in.</summary>
     public class SessionEndTests
     {
         [Fact]

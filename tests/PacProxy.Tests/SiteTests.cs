@@ -3,7 +3,7 @@ using Xunit;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Jobs 3, 4, 9 and 13 against the stand-in's site, through PacProxy where it has the action.</summary>
+    /// <summary>Site reads, live status, control and the protocol level against the stand-in's site, through PacProxy where it has the action.</summary>
     public class SiteTests : IClassFixture<StandIn>, IDisposable
     {
         readonly StandIn m_StandIn;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace PacProxy.Tests
 {
-    /// <summary>Jobs 1 and 2: the start, sign-in, and the request gate, over HTTP.</summary>
+    /// <summary>The start, sign-in, and the request gate, over HTTP.</summary>
     public class StartAndGateTests : IClassFixture<StandIn>
     {
         [Fact]
